@@ -1,0 +1,23 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public class birdPallu : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+        
+    }
+
+    public void OnMouseDown()
+    {
+        SceneManager.LoadScene("Amuru Bird Pallu 1");
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+        
+    }
+}

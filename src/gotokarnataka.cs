@@ -1,0 +1,22 @@
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using UnityEngine.UI;
+
+public class gotokarnataka : MonoBehaviour
+{
+    // Start is called before the first frame update
+    void Start()
+    {
+    }
+
+    public void OnMouseDown()
+    {
+        // Loads the Karnataka sarees scene by exact name.
+        SceneManager.LoadScene("Karnataka Sarees");
+    }
+
+    // Update is called once per frame
+    void Update()
+    {
+    }
+}
