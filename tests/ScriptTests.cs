@@ -1,0 +1,66 @@
+using System;
+using UnityEngine;
+using UnityEngine.SceneManagement;
+using Xunit;
+
+// SceneManager's active scene is static, so tests that read it must not run side by side.
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+public class ScriptTests
+{
+    // Loads the script as the example does, with its fields wired, and sends Start.
+    private static Component Started(Type script)
+    {
+        Component component = Program.Load(script);
+        component.gameObject.SendMessage("Start");
+        return component;
+    }
+
+    [Theory]
+    [InlineData(typeof(AmuruBirdPallu), "Amuru Bird Pallu")]
+    [InlineData(typeof(birdPallu), "Amuru Bird Pallu 1")]
+    [InlineData(typeof(ReadMoreCamouflage), "Camouflage")]
+    [InlineData(typeof(ReadMoreCamouflage1), "Camouflage 1")]
+    [InlineData(typeof(ReadMoreChimyappa), "Chimy")]
+    [InlineData(typeof(ReadMoreCrossCult), "Cross Cultural Influences")]
+    [InlineData(typeof(ReadMoreRevival), "Revival Processhistory")]
+    [InlineData(typeof(ReadMoreRevival2), "Revival Processhistory 1")]
+    [InlineData(typeof(ReadMoreSustainable), "Sustainable Livelihood Innovationshistory 1")]
+    [InlineData(typeof(SalariReadMore), "Salari")]
+    [InlineData(typeof(sustainablereadmore), "Sustainable Livelihood Innovations")]
+    [InlineData(typeof(artTrivia), "Art Trivia")]
+    [InlineData(typeof(gotohistory), "History of Pritador")]
+    [InlineData(typeof(gotohome), "Home")]
+    [InlineData(typeof(gotohome1), "Home")]
+    [InlineData(typeof(gotokarnataka), "Karnataka Sarees")]
+    [InlineData(typeof(gotorevival), "Revival Journey")]
+    [InlineData(typeof(historyOfPritador), "History of Pritador")]
+    [InlineData(typeof(home), "Home")]
+    [InlineData(typeof(karnatakaSarees), "Karnataka Sarees")]
+    [InlineData(typeof(navrang1), "Navrang")]
+    [InlineData(typeof(revivalJourney), "Revival Journey")]
+    [InlineData(typeof(salariSaree), "Salari 1")]
+    [InlineData(typeof(smitaFirefly), "Smita Firefly")]
+    [InlineData(typeof(videos), "Videos")]
+    [InlineData(typeof(weaverTestimonial), "Weaver Testimonial")]
+    [InlineData(typeof(yamunaSaree), "Yamuna")]
+    public void ClickLoadsTheScriptsScene(Type script, string scene)
+    {
+        SceneManager.LoadScene("before the click");
+        Started(script).gameObject.SendMessage("OnMouseDown");
+        Assert.Equal(scene, SceneManager.GetActiveScene().name);
+    }
+
+    [Theory]
+    [InlineData("yaksh", "Yakshagana")]
+    [InlineData("kann", "Kannada")]
+    [InlineData("laksh", "Lakshadeepa")]
+    [InlineData("melk", "Melkote Sarees")]
+    [InlineData("illk", "Illkal")]
+    public void RegionButtonLoadsItsScene(string button, string scene)
+    {
+        SceneManager.LoadScene("before the click");
+        Started(typeof(gotoeverywhere)).gameObject.SendMessage(button);
+        Assert.Equal(scene, SceneManager.GetActiveScene().name);
+    }
+}
