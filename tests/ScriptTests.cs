@@ -63,4 +63,27 @@ public class ScriptTests
         Started(typeof(gotoeverywhere)).gameObject.SendMessage(button);
         Assert.Equal(scene, SceneManager.GetActiveScene().name);
     }
+
+    [Theory]
+    [InlineData(typeof(enlarge), 1f, 1f, 0f, 0.7f, 0.7f, 0f)]
+    [InlineData(typeof(onmouseoverscipr), 1.2f, 1.725f, 1.2f, 1f, 1.4375f, 1f)]
+    public void PointerZoomsInAndBack(Type script, float inX, float inY, float inZ, float outX, float outY, float outZ)
+    {
+        Component zoom = Started(script);
+        zoom.gameObject.SendMessage("OnMouseEnter");
+        Assert.Equal(new Vector3(inX, inY, inZ), zoom.transform.localScale);
+        zoom.gameObject.SendMessage("OnMouseExit");
+        Assert.Equal(new Vector3(outX, outY, outZ), zoom.transform.localScale);
+    }
+
+    [Fact]
+    public void ScrollMovesOnTheFirstClickOnly()
+    {
+        scrollbutton button = (scrollbutton)Started(typeof(scrollbutton));
+        button.gameObject.SendMessage("OnMouseDown");
+        Vector3 afterFirst = button.scroll.transform.position;
+        Assert.Equal(-4.5f, afterFirst.x, 4);
+        button.gameObject.SendMessage("OnMouseDown");
+        Assert.Equal(afterFirst, button.scroll.transform.position);
+    }
 }
