@@ -86,4 +86,33 @@ public class ScriptTests
         button.gameObject.SendMessage("OnMouseDown");
         Assert.Equal(afterFirst, button.scroll.transform.position);
     }
+
+    [Fact]
+    public void VideoButtonPlaysPausesAndPlaysAgain()
+    {
+        playVideo player = (playVideo)Started(typeof(playVideo));
+        player.gameObject.SendMessage("onMouseDown");
+        Assert.True(player.videoPlayer.isPlaying);
+        Assert.NotNull(player.rawImage.texture);
+        Assert.Same(player.videoPlayer.texture, player.rawImage.texture);
+        player.gameObject.SendMessage("onMouseDown");
+        Assert.True(player.videoPlayer.isPaused);
+        player.gameObject.SendMessage("onMouseDown");
+        Assert.True(player.videoPlayer.isPlaying);
+    }
+
+    [Fact]
+    public void VideoPauseShowsGmAndPausesOnlyWhilePlaying()
+    {
+        idk pauser = (idk)Program.Load(typeof(idk));
+        pauser.gm.SetActive(false);
+        pauser.gameObject.SendMessage("Start");
+        Assert.True(pauser.gm.activeSelf);
+        pauser.gameObject.SendMessage("onMouseDown");
+        Assert.False(pauser.videoPlayer.isPlaying || pauser.videoPlayer.isPaused);
+        pauser.gameObject.SendMessage("PlayVideo");
+        Assert.True(pauser.videoPlayer.isPlaying);
+        pauser.gameObject.SendMessage("onMouseDown");
+        Assert.True(pauser.videoPlayer.isPaused);
+    }
 }
