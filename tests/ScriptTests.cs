@@ -115,4 +115,15 @@ public class ScriptTests
         pauser.gameObject.SendMessage("onMouseDown");
         Assert.True(pauser.videoPlayer.isPaused);
     }
+
+    [Fact]
+    public void QuitButtonEndsThePlayer()
+    {
+        bool quitting = false;
+        Action listener = () => quitting = true;
+        Application.quitting += listener;
+        Started(typeof(quit)).gameObject.SendMessage("doExitGame");
+        Application.quitting -= listener;
+        Assert.True(quitting);
+    }
 }
