@@ -35,7 +35,7 @@ namespace UnityEngine
 
         public Component AddComponent(Type componentType)
         {
-            Component component = (Component)Activator.CreateInstance(componentType, true);
+            Component component = (Component)Activator.CreateInstance(componentType);
             component.gameObject = this;
             components.Add(component);
             return component;
@@ -48,7 +48,7 @@ namespace UnityEngine
         public void SendMessage(string methodName)
         {
             BindingFlags flags = BindingFlags.Instance | BindingFlags.Public | BindingFlags.NonPublic;
-            foreach (Component component in components.ToArray())
+            foreach (Component component in components)
             {
                 MethodInfo method = component.GetType().GetMethod(methodName, flags, Type.EmptyTypes);
                 if (method == null)
